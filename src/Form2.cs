@@ -130,23 +130,21 @@ namespace Wordpad_
                 Interaction.MsgBox("Type the word to highlight.", MsgBoxStyle.Exclamation, "Find and Higlight");
                 return;
             }
-            int selectionStart = box.SelectionStart;
-            int selectionLength = box.SelectionLength;
-            int found = 0;
             int index = box.Find(word, 0, RichTextBoxFinds.None);
-            while (index >= 0)
-            {
-                box.Select(index, word.Length);
-                box.SelectionColor = Color.Red;
-                found++;
-                index = box.Find(word, index + word.Length, RichTextBoxFinds.None);
-            }
-            box.Select(selectionStart, selectionLength);
-            if (found == 0)
+            if (index < 0)
             {
                 Interaction.MsgBox("\"" + word + "\" was not found.", MsgBoxStyle.Information, "Find and Higlight");
                 return;
             }
+            int selectionStart = box.SelectionStart;
+            int selectionLength = box.SelectionLength;
+            while (index >= 0)
+            {
+                box.Select(index, word.Length);
+                box.SelectionColor = Color.Red;
+                index = box.Find(word, index + word.Length, RichTextBoxFinds.None);
+            }
+            box.Select(selectionStart, selectionLength);
             editor.EndHighlightToolStripMenuItem.Visible = true;
             editor.EndHighlightToolStripMenuItem.Enabled = true;
             editor.ToolStripButton3.Visible = true;

@@ -176,17 +176,15 @@ namespace Wordpad_
                 Interaction.MsgBox("Type the word to replace.", MsgBoxStyle.Exclamation, "Replace All");
                 return;
             }
-            int replaced = 0;
             int index = box.Find(word, 0, RichTextBoxFinds.None);
+            if (index < 0)
+                Interaction.MsgBox("\"" + word + "\" was not found.", MsgBoxStyle.Information, "Replace All");
             while (index >= 0)
             {
                 box.Select(index, word.Length);
                 box.SelectedText = TextBox2.Text;
-                replaced++;
                 index = box.Find(word, index + TextBox2.Text.Length, RichTextBoxFinds.None);
             }
-            if (replaced == 0)
-                Interaction.MsgBox("\"" + word + "\" was not found.", MsgBoxStyle.Information, "Replace All");
         }
 
         [AccessedThroughProperty("Label1")]
