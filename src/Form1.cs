@@ -2421,6 +2421,23 @@ namespace Wordpad_
 
         private const string DocumentFilter = "Rich Text Files (*.rtf)|*.rtf|Text Files(*.txt)|*.txt|All Files(*.*)|*.*";
 
+        private void SaveDocument(string fileName)
+        {
+            if (fileName.EndsWith(".rtf", StringComparison.OrdinalIgnoreCase))
+                RichTextBox1.SaveFile(fileName, RichTextBoxStreamType.RichText);
+            else
+                MyProject.Computer.FileSystem.WriteAllText(fileName, RichTextBox1.Text, false);
+        }
+
+        private void OpenDocument(string fileName)
+        {
+            string text = MyProject.Computer.FileSystem.ReadAllText(fileName);
+            if (text.StartsWith("{\\rtf", StringComparison.Ordinal))
+                RichTextBox1.Rtf = text;
+            else
+                RichTextBox1.Text = text;
+        }
+
         private void NewToolStripButton_Click(object sender, EventArgs e)
         {
             if (RichTextBox1.Modified)
@@ -2435,8 +2452,10 @@ namespace Wordpad_
                     var dialog = new SaveFileDialog();
                     dialog.Filter = DocumentFilter;
                     if (dialog.ShowDialog() == DialogResult.OK)
-                        MyProject.Computer.FileSystem.WriteAllText(dialog.FileName, RichTextBox1.Text, false);
-                    RichTextBox1.Clear();
+                    {
+                        SaveDocument(dialog.FileName);
+                        RichTextBox1.Clear();
+                    }
                 }
             }
             else
@@ -2459,8 +2478,10 @@ namespace Wordpad_
                     var dialog = new SaveFileDialog();
                     dialog.Filter = DocumentFilter;
                     if (dialog.ShowDialog() == DialogResult.OK)
-                        MyProject.Computer.FileSystem.WriteAllText(dialog.FileName, RichTextBox1.Text, false);
-                    RichTextBox1.Clear();
+                    {
+                        SaveDocument(dialog.FileName);
+                        RichTextBox1.Clear();
+                    }
                 }
             }
             else
@@ -2477,21 +2498,23 @@ namespace Wordpad_
                 if (answer == MsgBoxResult.No)
                 {
                     if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
-                        RichTextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(OpenFileDialog1.FileName);
+                        OpenDocument(OpenFileDialog1.FileName);
                 }
                 else if (answer == MsgBoxResult.Yes)
                 {
                     if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
-                        MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, RichTextBox1.Text, false);
+                        SaveDocument(SaveFileDialog1.FileName);
                         RichTextBox1.Clear();
+                        if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+                            OpenDocument(OpenFileDialog1.FileName);
                     }
                 }
             }
             else
             {
                 if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
-                    RichTextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(OpenFileDialog1.FileName);
+                    OpenDocument(OpenFileDialog1.FileName);
             }
         }
 
@@ -2503,21 +2526,23 @@ namespace Wordpad_
                 if (answer == MsgBoxResult.No)
                 {
                     if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
-                        RichTextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(OpenFileDialog1.FileName);
+                        OpenDocument(OpenFileDialog1.FileName);
                 }
                 else if (answer == MsgBoxResult.Yes)
                 {
                     if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
                     {
-                        MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, RichTextBox1.Text, false);
+                        SaveDocument(SaveFileDialog1.FileName);
                         RichTextBox1.Clear();
+                        if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
+                            OpenDocument(OpenFileDialog1.FileName);
                     }
                 }
             }
             else
             {
                 if (OpenFileDialog1.ShowDialog() == DialogResult.OK)
-                    RichTextBox1.Text = MyProject.Computer.FileSystem.ReadAllText(OpenFileDialog1.FileName);
+                    OpenDocument(OpenFileDialog1.FileName);
             }
         }
 
@@ -2539,8 +2564,14 @@ namespace Wordpad_
                     var dialog = new SaveFileDialog();
                     dialog.Filter = DocumentFilter;
                     if (dialog.ShowDialog() == DialogResult.OK)
-                        MyProject.Computer.FileSystem.WriteAllText(dialog.FileName, RichTextBox1.Text, false);
-                    RichTextBox1.Clear();
+                    {
+                        SaveDocument(dialog.FileName);
+                        RichTextBox1.Clear();
+                    }
+                    else
+                    {
+                        e.Cancel = true;
+                    }
                 }
             }
         }
@@ -2553,13 +2584,16 @@ namespace Wordpad_
             {
                 MsgBoxResult answer = Interaction.MsgBox("File already exists, would you like to replace it?", MsgBoxStyle.YesNo, "File Exists");
                 if (answer == MsgBoxResult.No)
-                    SaveFileDialog1.ShowDialog();
+                {
+                    if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
+                        SaveDocument(SaveFileDialog1.FileName);
+                }
                 else if (answer == MsgBoxResult.Yes)
-                    MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, RichTextBox1.Text, false);
+                    SaveDocument(SaveFileDialog1.FileName);
             }
             else
             {
-                MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, RichTextBox1.Text, false);
+                SaveDocument(SaveFileDialog1.FileName);
             }
         }
 
@@ -2571,13 +2605,16 @@ namespace Wordpad_
             {
                 MsgBoxResult answer = Interaction.MsgBox("File already exists, would you like to replace it?", MsgBoxStyle.YesNo, "File Exists");
                 if (answer == MsgBoxResult.No)
-                    SaveFileDialog1.ShowDialog();
+                {
+                    if (SaveFileDialog1.ShowDialog() == DialogResult.OK)
+                        SaveDocument(SaveFileDialog1.FileName);
+                }
                 else if (answer == MsgBoxResult.Yes)
-                    MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, RichTextBox1.Text, false);
+                    SaveDocument(SaveFileDialog1.FileName);
             }
             else
             {
-                MyProject.Computer.FileSystem.WriteAllText(SaveFileDialog1.FileName, RichTextBox1.Text, false);
+                SaveDocument(SaveFileDialog1.FileName);
             }
         }
 
@@ -2680,8 +2717,11 @@ namespace Wordpad_
                     var dialog = new SaveFileDialog();
                     dialog.Filter = DocumentFilter;
                     if (dialog.ShowDialog() == DialogResult.OK)
-                        MyProject.Computer.FileSystem.WriteAllText(dialog.FileName, RichTextBox1.Text, false);
-                    RichTextBox1.Clear();
+                    {
+                        SaveDocument(dialog.FileName);
+                        RichTextBox1.Clear();
+                        Close();
+                    }
                 }
             }
             else
@@ -2697,11 +2737,11 @@ namespace Wordpad_
                 var dialog = new OpenFileDialog();
                 dialog.Filter = "All image Files(*.bmp),(*.gif),(*.jpg),(*.png)|*.bmp;*.gif;*.jpg;*.png|Bitmaps (*.bmp)|*.bmp|GIFs (*.gif)|*.gif|JPEGs (*.jpg)|*.jpg|PNGs (*.png)|*.png";
                 dialog.FilterIndex = 1;
-                dialog.InitialDirectory = "C:\\\\\\Desktop";
+                dialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 if (dialog.ShowDialog() == DialogResult.OK)
                 {
-                    var picture = new Bitmap(dialog.FileName);
-                    Clipboard.SetImage(picture);
+                    using (var picture = new Bitmap(dialog.FileName))
+                        Clipboard.SetImage(new Bitmap(picture));
                     DataFormats.Format format = DataFormats.GetFormat(DataFormats.Bitmap);
                     if (RichTextBox1.CanPaste(format))
                         RichTextBox1.Paste(format);
@@ -2715,8 +2755,8 @@ namespace Wordpad_
 
         private void BackgroundColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            ColorDialog1.ShowDialog();
-            RichTextBox1.BackColor = ColorDialog1.Color;
+            if (ColorDialog1.ShowDialog() == DialogResult.OK)
+                RichTextBox1.BackColor = ColorDialog1.Color;
         }
 
         private void FontToolStripMenuItem_Click(object sender, EventArgs e)
@@ -2867,34 +2907,34 @@ namespace Wordpad_
             string[] monthParts =
             {
                 " , Jan ", " , Feb ", " , Mar ", " , Apr ", " , May ", " , Jun ",
-                " , Jul ", " , Aug ", " , Sep ", " , Oct ", " , Nov  ", " , Dec "
+                " , Jul ", " , Aug ", " , Sep ", " , Oct ", " , Nov ", " , Dec "
             };
             DateTime now = DateAndTime.Now;
-            RichTextBox1.Text = RichTextBox1.Text + "\r\n" + now.Day.ToString() + monthParts[now.Month - 1] + now.Year.ToString();
+            RichTextBox1.SelectedText = "\r\n" + now.Day.ToString() + monthParts[now.Month - 1] + now.Year.ToString();
         }
 
         private void HhmmToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DateTime now = DateAndTime.Now;
-            RichTextBox1.Text = RichTextBox1.Text + "\r\n" + now.Hour.ToString() + " : " + now.Minute.ToString();
+            RichTextBox1.SelectedText = "\r\n" + now.Hour.ToString() + " : " + now.Minute.ToString();
         }
 
         private void HhmmssToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DateTime now = DateAndTime.Now;
-            RichTextBox1.Text = RichTextBox1.Text + "\r\n" + now.Hour.ToString() + " : " + now.Minute.ToString() + " : " + now.Second.ToString();
+            RichTextBox1.SelectedText = "\r\n" + now.Hour.ToString() + " : " + now.Minute.ToString() + " : " + now.Second.ToString();
         }
 
         private void DdmmyyyyToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DateTime now = DateAndTime.Now;
-            RichTextBox1.Text = RichTextBox1.Text + "\r\n" + now.Day.ToString() + " / " + now.Month.ToString() + " / " + now.Year.ToString();
+            RichTextBox1.SelectedText = "\r\n" + now.Day.ToString() + " / " + now.Month.ToString() + " / " + now.Year.ToString();
         }
 
         private void DdmmToolStripMenuItem_Click(object sender, EventArgs e)
         {
             DateTime now = DateAndTime.Now;
-            RichTextBox1.Text = RichTextBox1.Text + "\r\n" + now.Day.ToString() + " / " + now.Month.ToString();
+            RichTextBox1.SelectedText = "\r\n" + now.Day.ToString() + " / " + now.Month.ToString();
         }
 
         private void VisitOurSiteToolStripMenuItem_Click(object sender, EventArgs e)

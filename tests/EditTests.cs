@@ -77,6 +77,11 @@ namespace Wordpad_.Tests
                 Answer(PickColor(Color.Yellow));
                 Click("BackgroundColorToolStripMenuItem");
                 Assert.Equal(Color.Yellow.ToArgb(), Box.BackColor.ToArgb());
+
+                Box.BackColor = Color.White;
+                Answer(Press("Cancel"));
+                Click("BackgroundColorToolStripMenuItem");
+                Assert.Equal(Color.White.ToArgb(), Box.BackColor.ToArgb());
             });
         }
 

@@ -127,6 +127,8 @@ namespace Wordpad_.Tests
             timer.Interval = 50;
             timer.Tick += (sender, e) =>
             {
+                // A dialog that is shown again, such as SaveFileDialog1, is the same form once more.
+                seen.RemoveWhere(form => !form.Visible);
                 foreach (Form form in new ArrayList(Application.OpenForms))
                 {
                     if (!form.Modal || !seen.Add(form))
@@ -145,20 +147,34 @@ namespace Wordpad_.Tests
             return form => form.Controls.OfType<Button>().First(b => b.Text == button).PerformClick();
         }
 
+        // Mono's file dialog draws thumbnails of its folder's pictures on another thread,
+        // and closing it before they are done can hang: let them finish first.
+        private static void Settle()
+        {
+            DateTime settled = DateTime.Now.AddMilliseconds(500);
+            while (DateTime.Now < settled)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
         protected static Action<Form> FileName(string path)
         {
             return form =>
             {
-                // Mono's file dialog draws thumbnails of its folder's pictures on another thread,
-                // and closing it before they are done can hang: let them finish first.
-                DateTime settled = DateTime.Now.AddMilliseconds(500);
-                while (DateTime.Now < settled)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
+                Settle();
                 form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 ((Button)form.AcceptButton).PerformClick();
+            };
+        }
+
+        protected static Action<Form> CancelFile()
+        {
+            return form =>
+            {
+                Settle();
+                Press("Cancel")(form);
             };
         }
 

@@ -16,15 +16,20 @@ namespace Wordpad_.Tests
         [InlineData("DDMMyyyyToolStripMenuItem", "{0} / {1} / {2}")]
         [InlineData("DDMMToolStripMenuItem", "{0} / {1}")]
         [InlineData("DDMmmmYyyyToolStripMenuItem", "{0} , {6:MMM} {2}")]
-        public void DateAndTimeAppendsNowInItsForm(string item, string form)
+        public void DateAndTimeInsertsNowAtTheCaretInItsForm(string item, string form)
         {
             Ui(() =>
             {
-                Box.Text = "Today";
+                Box.Text = "Today is";
+                Box.SelectAll();
+                Box.SelectionFont = new Font(Box.Font, FontStyle.Bold);
+                Box.Select(5, 0);
                 DateTime before = DateTime.Now;
                 Click(item);
                 DateTime after = DateTime.Now;
-                Assert.Contains(Box.Text.Replace("\r", ""), new[] { before, after }.Select(now => "Today\n" + string.Format(CultureInfo.InvariantCulture, form, now.Day, now.Month, now.Year, now.Hour, now.Minute, now.Second, now)));
+                Assert.Contains(Box.Text.Replace("\r", ""), new[] { before, after }.Select(now => "Today\n" + string.Format(CultureInfo.InvariantCulture, form, now.Day, now.Month, now.Year, now.Hour, now.Minute, now.Second, now) + " is"));
+                Box.Select(0, 1);
+                Assert.True(Box.SelectionFont.Bold);
             });
         }
 
