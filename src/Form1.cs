@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
@@ -19,36 +18,7 @@ namespace Wordpad_
         public Form1()
         {
             FormClosing += Form1_FormClosing;
-            __ENCAddToList(this);
             InitializeComponent();
-        }
-
-        [DebuggerNonUserCode]
-        private static void __ENCAddToList(object value)
-        {
-            var obj = __ENCList;
-            lock (obj)
-            {
-                if (__ENCList.Count == __ENCList.Capacity)
-                {
-                    int num = 0;
-                    int num2 = __ENCList.Count - 1;
-                    for (int i = 0; i <= num2; i++)
-                    {
-
-                        var w = __ENCList[i];
-                        if (w.IsAlive)
-                        {
-                            if (i != num)
-                                __ENCList[num] = __ENCList[i];
-                            num++;
-                        }
-                    }
-                    __ENCList.RemoveRange(num, __ENCList.Count - num);
-                    __ENCList.Capacity = __ENCList.Count;
-                }
-                __ENCList.Add(new WeakReference(RuntimeHelpers.GetObjectValue(value)));
-            }
         }
 
         //Form overrides dispose to clean up the component list.
@@ -3232,7 +3202,5 @@ namespace Wordpad_
 
         [AccessedThroughProperty("ToolStripSeparator3")]
         private System.Windows.Forms.ToolStripSeparator _ToolStripSeparator3;
-
-        private static List<WeakReference> __ENCList = new List<WeakReference>();
     }
 }
