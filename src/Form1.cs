@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using Wordpad_.My;
-using Wordpad_.My.Resources;
 
 namespace Wordpad_
 {

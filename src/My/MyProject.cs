@@ -81,11 +81,3 @@ namespace Wordpad_.My
         }
     }
 }
-
-namespace Wordpad_.My.Resources
-{
-    // Visual Basic's My.Resources module; the forms read their images through their own .resx.
-    internal static class Resources
-    {
-    }
-}
